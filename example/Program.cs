@@ -30,14 +30,14 @@ namespace Example {
             object E(int expressionId, IList<LocationReference> locations) {
                 return expressions.InvokeExpression(expressionId, locations, context);
             }
-            // 1. Read Storage Text
+            // Read Storage Text
             ((Location<string>)(E(3, scope2))).Value = StorageActivities.ReadStorageText(((string)(E(0, scope2))), ((string)(E(1, scope2))), ((string)(E(2, scope2))));
-            // 2. List Storage Files; Assign
+            // List Storage Files; Assign
             ((Location<IEnumerable<StorageFileInfo>>)(E(4, scope3))).Value = StorageActivities.ListStorageFiles(((string)(E(5, scope3))), ((string)(E(6, scope3))));
             ((Location<List<string>>)(E(8, scope3))).Value = ((List<string>)(E(7, scope3)));
-            // 3. For Each file In files
-            foreach (StorageFileInfo f in ((IEnumerable<StorageFileInfo>)(E(9, scope5)))) {
-                context.SetValue(scope5[6], f);
+            // For Each file In files
+            foreach (StorageFileInfo file in ((IEnumerable<StorageFileInfo>)(E(9, scope5)))) {
+                context.SetValue(scope5[6], file);
                 ((Location<string>)(E(11, scope7))).Value = ((string)(E(10, scope7)));
                 if (((bool)(E(12, scope7)))) {
                     Console.Error.WriteLine(E(13, scope7));
@@ -45,17 +45,17 @@ namespace Example {
                     ((List<string>)(E(18, scope7))).AddRange(((string[])(E(19, scope7))));
                 }
             }
-            // 4. Assign; Assign
+            // Assign; Assign
             ((Location<List<string>>)(E(21, scope3))).Value = ((List<string>)(E(20, scope3)));
             ((Location<string>)(E(23, scope3))).Value = ((string)(E(22, scope3)));
-            // 5. For Each line In lstLines
-            foreach (string l in ((List<string>)(E(24, scope9)))) {
-                context.SetValue(scope9[6], l);
+            // For Each line In lstLines
+            foreach (string line in ((List<string>)(E(24, scope9)))) {
+                context.SetValue(scope9[6], line);
                 ((Location<string>)(E(26, scope11))).Value = ((string)(E(25, scope11)));
                 ((Location<string>)(E(28, scope11))).Value = ((string)(E(27, scope11)));
                 ((Location<string>)(E(30, scope11))).Value = ((string)(E(29, scope11)));
             }
-            // 6. Log Message; Log Message; Assign
+            // Log Message; Log Message; Assign
             Console.Error.WriteLine(E(31, scope3));
             Console.Error.WriteLine(E(32, scope2));
             ((Location<string>)(E(34, scope2))).Value = ((string)(E(33, scope2)));
